@@ -353,6 +353,7 @@ namespace Patron.PShop
             this.Controls.Add(this.panel_Main);
             this.Controls.Add(this.Top_tblayoutPanel);
             this.Controls.Add(this.statusStrip1);
+            this.ContextMenuStrip = this.cms_Config;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.IsMdiContainer = true;

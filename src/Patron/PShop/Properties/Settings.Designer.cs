@@ -27,5 +27,38 @@ namespace Patron.PShop.Properties
                 return ((string)(this["Patron_PShop_PShopConfigServices_PShopListGet"]));
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ShopCenterName {
+            get {
+                return ((string)(this["ShopCenterName"]));
+            }
+            set {
+                this["ShopCenterName"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("about:blank")]
+        public string ShopCenterUrl {
+            get {
+                return ((string)(this["ShopCenterUrl"]));
+            }
+            set {
+                this["ShopCenterUrl"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://reg.pshop.example/Update/PShopVersion.txt")]
+        public string UpdateUrl {
+            get {
+                return ((string)(this["UpdateUrl"]));
+            }
+        }
     }
 }
