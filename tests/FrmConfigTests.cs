@@ -19,6 +19,7 @@ namespace PShop.Tests
         public void ConfigButton_ChoosingCentreRefreshesMainFormAndLasts()
         {
             FrmMain main = FrmMainTests.Start("仁和药店连锁", "http://shop-c.pshop.example/");
+            Form before = FrmMainTests.Browser(main);
             string[] listed = null;
             object chosenBefore = null;
             WhenShown(f => f is FrmConfig, f =>
@@ -35,6 +36,7 @@ namespace PShop.Tests
             Assert.Equal("仁和药店连锁", chosenBefore);
             Assert.Equal("百草堂医药连锁", Find<Label>(main, "AppSiteNameLabel").Text);
             Assert.Equal("http://shop-b.pshop.example/", FrmMainTests.Browser(main).Text);
+            Assert.True(before.IsDisposed);
             Settings.Default.Reload();
             Assert.Equal("百草堂医药连锁", Settings.Default.ShopCenterName);
             Assert.Equal("http://shop-b.pshop.example/", Settings.Default.ShopCenterUrl);

@@ -62,7 +62,7 @@ namespace PShop.Tests
             FXBrowser first = Browser(main);
             Settings.Default.ShopCenterUrl = "http://b.pshop.example/";
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Panel>(main, "Logo_Panel"), new object[] { EventArgs.Empty });
-            Assert.NotSame(first, Browser(main));
+            Assert.True(first.IsDisposed);
             Assert.Equal("http://b.pshop.example/", Browser(main).Text);
         }
 
@@ -84,14 +84,17 @@ namespace PShop.Tests
         }
 
         [Fact]
-        public void RightClickMenu_OpensConfigMinimisesAndCloses()
+        public void RightClickMenu_ConfigRefreshesMainFormMinimisesAndCloses()
         {
             FrmMain main = Start("A药店", "about:blank");
             ContextMenuStrip menu = main.ContextMenuStrip;
-            bool configOpened = false;
-            WhenShown(f => f is FrmConfig, f => { configOpened = true; f.Close(); });
+            WhenShown(f => f is FrmConfig, f =>
+            {
+                Find<ListBox>(f, "lb_ShopCenter").SelectedItem = "百草堂医药连锁";
+                Find<Button>(f, "btn_OK").PerformClick();
+            });
             Click(menu, "tsmi_Config");
-            Assert.True(configOpened);
+            Assert.Equal("http://shop-b.pshop.example/", Browser(main).Text);
             Click(menu, "tsmi_Min");
             PumpUntil(() => main.WindowState == FormWindowState.Minimized);
             Assert.Equal(FormWindowState.Minimized, main.WindowState);

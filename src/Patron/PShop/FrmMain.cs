@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 
@@ -57,6 +58,8 @@ namespace Patron.PShop
             InitFrmMain();
             //检查软件更新            
             Thread AutoUpdateThread = new Thread(WebAutoUpdater.NewVersionCheck);
+            //主窗体关闭后不再等待检查
+            AutoUpdateThread.IsBackground = true;
             AutoUpdateThread.Start();
         }
 
@@ -94,15 +97,22 @@ namespace Patron.PShop
         /// </summary>
         public void Refresh()
         {
-            // Clearing the panel leaves only the new browser in it.
+            // Clearing the panel leaves only the new browser in it; the old browser is disposed.
+            Control[] oldForms = this.panel_Main.Controls.Cast<Control>().ToArray();
             this.panel_Main.Controls.Clear();
+            foreach (Control oldForm in oldForms)
+            {
+                oldForm.Dispose();
+            }
             //显示首页
             FXBrowser childForm = new FXBrowser(Global.ShopCenterUrl);
             childForm.MdiParent = this;
             childForm.Dock = DockStyle.Fill;
             childForm.Show();
             childForm.Parent = panel_Main;
-            AppSiteNameLabel.Text = Global.ShopCenterName;
+            string siteName = Global.ShopCenterName;
+            int indexEnter = siteName.IndexOf("入口");
+            AppSiteNameLabel.Text = indexEnter > 0 ? siteName.Substring(0, indexEnter) : siteName;
         }
         #endregion
 
@@ -126,13 +136,20 @@ namespace Patron.PShop
 
         private void Logo_Panel_Click(object sender, EventArgs e)
         {
+            Control[] oldForms = panel_Main.Controls.Cast<Control>().ToArray();
             panel_Main.Controls.Clear();
+            foreach (Control oldForm in oldForms)
+            {
+                oldForm.Dispose();
+            }
             FXBrowser childForm = new FXBrowser(Global.ShopCenterUrl);
             childForm.MdiParent = this;
             childForm.Dock = DockStyle.Fill;
             childForm.Show();
             childForm.Parent = panel_Main;
-            AppSiteNameLabel.Text = Global.ShopCenterName;
+            string siteName = Global.ShopCenterName;
+            int indexEnter = siteName.IndexOf("入口");
+            AppSiteNameLabel.Text = indexEnter > 0 ? siteName.Substring(0, indexEnter) : siteName;
         }
 
 
@@ -163,7 +180,7 @@ namespace Patron.PShop
             switch (e.ClickedItem.Name)
             {
                 case "tsmi_Config":
-                    frmCfg = new FrmConfig();
+                    frmCfg = new FrmConfig(this);
                     frmCfg.ShowDialog();
                     break;
                 case "tsmi_Min":
